@@ -7,7 +7,6 @@ using Windows.UI.Xaml.Data;
 using Windows.UI.Xaml.Input;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Navigation;
-using MusicApp.View;
 using System.Security.Cryptography;
 using Windows.Storage;
 

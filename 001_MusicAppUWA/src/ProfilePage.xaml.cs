@@ -1,0 +1,12 @@
+using Windows.UI.Xaml.Controls;
+
+namespace MusicApp
+{
+    public sealed partial class ProfilePage : Page
+    {
+        public ProfilePage()
+        {
+            this.InitializeComponent();
+        }
+    }
+}
