@@ -157,11 +157,6 @@ namespace Windows.UI.Xaml
 
     public struct GridLength
     {
-        public GridLength(double pixels)
-            : this(pixels, GridUnitType.Pixel)
-        {
-        }
-
         public GridLength(double value, GridUnitType type)
         {
             this.Value = value;

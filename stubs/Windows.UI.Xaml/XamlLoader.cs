@@ -139,7 +139,7 @@ namespace Windows.UI.Xaml.Markup
                 {
                     return new GridLength(text == "*" ? 1 : double.Parse(text.TrimEnd('*'), CultureInfo.InvariantCulture), GridUnitType.Star);
                 }
-                return new GridLength(double.Parse(text, CultureInfo.InvariantCulture));
+                return new GridLength(double.Parse(text, CultureInfo.InvariantCulture), GridUnitType.Pixel);
             }
             return System.Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
         }
