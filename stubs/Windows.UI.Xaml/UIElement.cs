@@ -4,7 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
-using System.Reflection;
 using Windows.UI.Xaml.Input;
 using Windows.UI.Xaml.Markup;
 
@@ -43,8 +42,7 @@ namespace Windows.UI.Xaml
 
         internal virtual IEnumerable<UIElement> VisualChildren()
         {
-            ContentPropertyAttribute content = this.GetType().GetCustomAttribute<ContentPropertyAttribute>(true);
-            object value = content == null ? null : this.GetType().GetProperty(content.Name).GetValue(this);
+            object value = ContentPropertyAttribute.Of(this.GetType())?.GetValue(this);
             if (value is UIElement element)
             {
                 return new[] { element };

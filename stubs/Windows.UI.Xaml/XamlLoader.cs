@@ -13,6 +13,13 @@ namespace Windows.UI.Xaml.Markup
     public sealed class ContentPropertyAttribute : Attribute
     {
         public string Name { get; set; }
+
+        // The property that a type's XAML content fills, named by this attribute on the type or a base of it.
+        internal static PropertyInfo Of(Type type)
+        {
+            ContentPropertyAttribute content = type.GetCustomAttribute<ContentPropertyAttribute>(true);
+            return content == null ? null : type.GetProperty(content.Name);
+        }
     }
 
     internal static class XamlLoader
@@ -94,8 +101,7 @@ namespace Windows.UI.Xaml.Markup
                 }
                 else
                 {
-                    string content = element.GetType().GetCustomAttribute<ContentPropertyAttribute>(true).Name;
-                    Add(element, element.GetType().GetProperty(content), Create(child, root));
+                    Add(element, ContentPropertyAttribute.Of(element.GetType()), Create(child, root));
                 }
             }
         }
