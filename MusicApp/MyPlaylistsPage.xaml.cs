@@ -20,127 +20,127 @@ namespace MusicApp
             this.InitializeComponent();
         }
 
-        private void Handler0Instance1(object sender, RoutedEventArgs e)
+        private void Album1_Border0PointerPressed(object sender, RoutedEventArgs e)
         {
             this.Frame.Navigate(typeof(PlayListPage));
         }
-        private void Handler1Instance1(object sender, RoutedEventArgs e)
+        private void Album1_Image1PointerPressed(object sender, RoutedEventArgs e)
         {
             this.Frame.Navigate(typeof(PlayListPage));
         }
-        private void Handler2Instance1(object sender, RoutedEventArgs e)
+        private void Album1_TextBlock2PointerPressed(object sender, RoutedEventArgs e)
         {
             this.Frame.Navigate(typeof(PlayListPage));
         }
-        private void Handler3Instance1(object sender, RoutedEventArgs e)
+        private void Album1_TextBlock3PointerPressed(object sender, RoutedEventArgs e)
         {
             this.Frame.Navigate(typeof(PlayListPage));
         }
-        private void Handler4Instance1(object sender, RoutedEventArgs e)
+        private void Album1_TextBlock4PointerPressed(object sender, RoutedEventArgs e)
         {
             this.Frame.Navigate(typeof(PlayListPage));
         }
-        private void Handler5Instance1(object sender, RoutedEventArgs e)
+        private void Album1_TextBlock5PointerPressed(object sender, RoutedEventArgs e)
         {
             this.Frame.Navigate(typeof(ArtistPage));
         }
-        private void Handler6Instance1(object sender, RoutedEventArgs e)
+        private void Album1_TextBlock6PointerPressed(object sender, RoutedEventArgs e)
         {
             this.Frame.Navigate(typeof(PlayListPage));
         }
-        private void Handler7Instance1(object sender, RoutedEventArgs e)
+        private void Album1_TextBlock7PointerPressed(object sender, RoutedEventArgs e)
         {
             this.Frame.Navigate(typeof(PlayListPage));
         }
-        private void Handler8Instance1(object sender, RoutedEventArgs e)
+        private void Album1_TextBlock8PointerPressed(object sender, RoutedEventArgs e)
         {
             this.Frame.Navigate(typeof(MyPlaylistsPage));
         }
 
-        private void Handler0Instance2(object sender, RoutedEventArgs e)
+        private void Album2_Border0PointerPressed(object sender, RoutedEventArgs e)
         {
             this.Frame.Navigate(typeof(PlayListPage));
         }
-        private void Handler1Instance2(object sender, RoutedEventArgs e)
+        private void Album2_Image1PointerPressed(object sender, RoutedEventArgs e)
         {
             this.Frame.Navigate(typeof(PlayListPage));
         }
-        private void Handler2Instance2(object sender, RoutedEventArgs e)
+        private void Album2_TextBlock2PointerPressed(object sender, RoutedEventArgs e)
         {
             this.Frame.Navigate(typeof(PlayListPage));
         }
-        private void Handler3Instance2(object sender, RoutedEventArgs e)
+        private void Album2_TextBlock3PointerPressed(object sender, RoutedEventArgs e)
         {
             this.Frame.Navigate(typeof(PlayListPage));
         }
-        private void Handler4Instance2(object sender, RoutedEventArgs e)
+        private void Album2_TextBlock4PointerPressed(object sender, RoutedEventArgs e)
         {
             this.Frame.Navigate(typeof(PlayListPage));
         }
-        private void Handler5Instance2(object sender, RoutedEventArgs e)
+        private void Album2_TextBlock5PointerPressed(object sender, RoutedEventArgs e)
         {
             this.Frame.Navigate(typeof(ArtistPage));
         }
-        private void Handler6Instance2(object sender, RoutedEventArgs e)
+        private void Album2_TextBlock6PointerPressed(object sender, RoutedEventArgs e)
         {
             this.Frame.Navigate(typeof(PlayListPage));
         }
-        private void Handler7Instance2(object sender, RoutedEventArgs e)
+        private void Album2_TextBlock7PointerPressed(object sender, RoutedEventArgs e)
         {
             this.Frame.Navigate(typeof(PlayListPage));
         }
-        private void Handler8Instance2(object sender, RoutedEventArgs e)
+        private void Album2_TextBlock8PointerPressed(object sender, RoutedEventArgs e)
         {
             this.Frame.Navigate(typeof(MyPlaylistsPage));
         }
 
-        private void Handler0Instance3(object sender, RoutedEventArgs e)
+        private void Album3_Border0PointerPressed(object sender, RoutedEventArgs e)
         {
             this.Frame.Navigate(typeof(PlayListPage));
         }
-        private void Handler1Instance3(object sender, RoutedEventArgs e)
+        private void Album3_Image1PointerPressed(object sender, RoutedEventArgs e)
         {
             this.Frame.Navigate(typeof(PlayListPage));
         }
-        private void Handler2Instance3(object sender, RoutedEventArgs e)
+        private void Album3_TextBlock2PointerPressed(object sender, RoutedEventArgs e)
         {
             this.Frame.Navigate(typeof(PlayListPage));
         }
-        private void Handler3Instance3(object sender, RoutedEventArgs e)
+        private void Album3_TextBlock3PointerPressed(object sender, RoutedEventArgs e)
         {
             this.Frame.Navigate(typeof(PlayListPage));
         }
-        private void Handler4Instance3(object sender, RoutedEventArgs e)
+        private void Album3_TextBlock4PointerPressed(object sender, RoutedEventArgs e)
         {
             this.Frame.Navigate(typeof(PlayListPage));
         }
-        private void Handler5Instance3(object sender, RoutedEventArgs e)
+        private void Album3_TextBlock5PointerPressed(object sender, RoutedEventArgs e)
         {
             this.Frame.Navigate(typeof(ArtistPage));
         }
-        private void Handler6Instance3(object sender, RoutedEventArgs e)
+        private void Album3_TextBlock6PointerPressed(object sender, RoutedEventArgs e)
         {
             this.Frame.Navigate(typeof(PlayListPage));
         }
-        private void Handler7Instance3(object sender, RoutedEventArgs e)
+        private void Album3_TextBlock7PointerPressed(object sender, RoutedEventArgs e)
         {
             this.Frame.Navigate(typeof(PlayListPage));
         }
-        private void Handler8Instance3(object sender, RoutedEventArgs e)
+        private void Album3_TextBlock8PointerPressed(object sender, RoutedEventArgs e)
         {
             this.Frame.Navigate(typeof(MyPlaylistsPage));
         }
 
-        private void Handler4(object sender, RoutedEventArgs e)
+        private void HomeButton_Click(object sender, RoutedEventArgs e)
         {
             this.Frame.Navigate(typeof(HomePage));
         }
 
-        private void Handler13Instance5(object sender, RoutedEventArgs e)
+        private void Played_TextBlock13PointerPressed(object sender, RoutedEventArgs e)
         {
             this.Frame.Navigate(typeof(ArtistPage));
         }
-        private void Handler15Instance5(object sender, RoutedEventArgs e)
+        private void Played_TextBlock15PointerPressed(object sender, RoutedEventArgs e)
         {
             this.Frame.Navigate(typeof(ArtistPage));
         }

@@ -60,7 +60,7 @@ namespace Tests
         public void MyPlaylistsPageOpensHomeEachAlbumAndArtist()
         {
             string[] path = { "MyPlaylistsText" };
-            Host.AssertOpens(App, path, "MusicApp.MyPlaylistsPage", "MusicApp.HomePage", "Button4");
+            Host.AssertOpens(App, path, "MusicApp.MyPlaylistsPage", "MusicApp.HomePage", "HomeButton");
             Host.AssertOpens(App, path, "MusicApp.MyPlaylistsPage", "MusicApp.ArtistPage", "TextBlock13", "TextBlock15");
             foreach (string album in new[] { "#1", "#2", "#3" })
             {
