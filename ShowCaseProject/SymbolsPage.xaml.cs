@@ -8,13 +8,13 @@ namespace ShowCaseProject
 {
     public sealed partial class SymbolsPage : Page
     {
-        public List<ComboBoxItem> ComboBox19Items0Selector4 = new List<ComboBoxItem>();
+        public List<ComboBoxItem> ComboBox19Items = new List<ComboBoxItem>();
         public SymbolsPage()
         {
-            IniComboBox19Items0Selector4();
+            InitComboBox19Items();
             this.InitializeComponent();
         }
-        private void IniComboBox19Items0Selector4()
+        private void InitComboBox19Items()
         {
             {
                 ComboBoxItem ComboBox19Items0 = new ComboBoxItem();
@@ -22,10 +22,10 @@ namespace ShowCaseProject
                 ComboBox19Items0_Content.Orientation = Orientation.Horizontal;
                 TextBlock ComboBox19Items0_Content0 = new TextBlock();
                 ComboBox19Items0_Content0.Text = "opt1";
-                ComboBox19Items0_Content0.Foreground = new SolidColorBrush(Color.FromArgb(255, 0, 0, 0));
+                ComboBox19Items0_Content0.Foreground = new SolidColorBrush(Colors.Black);
                 ComboBox19Items0_Content.Children.Add(ComboBox19Items0_Content0);
                 ComboBox19Items0.Content = ComboBox19Items0_Content;
-                this.ComboBox19Items0Selector4.Add(ComboBox19Items0);
+                this.ComboBox19Items.Add(ComboBox19Items0);
             }
             {
                 ComboBoxItem ComboBox19Items1 = new ComboBoxItem();
@@ -33,10 +33,10 @@ namespace ShowCaseProject
                 ComboBox19Items1_Content.Orientation = Orientation.Horizontal;
                 TextBlock ComboBox19Items1_Content0 = new TextBlock();
                 ComboBox19Items1_Content0.Text = "opt2";
-                ComboBox19Items1_Content0.Foreground = new SolidColorBrush(Color.FromArgb(255, 0, 0, 0));
+                ComboBox19Items1_Content0.Foreground = new SolidColorBrush(Colors.Black);
                 ComboBox19Items1_Content.Children.Add(ComboBox19Items1_Content0);
                 ComboBox19Items1.Content = ComboBox19Items1_Content;
-                this.ComboBox19Items0Selector4.Add(ComboBox19Items1);
+                this.ComboBox19Items.Add(ComboBox19Items1);
             }
             {
                 ComboBoxItem ComboBox19Items2 = new ComboBoxItem();
@@ -44,10 +44,10 @@ namespace ShowCaseProject
                 ComboBox19Items2_Content.Orientation = Orientation.Horizontal;
                 TextBlock ComboBox19Items2_Content0 = new TextBlock();
                 ComboBox19Items2_Content0.Text = "opt4";
-                ComboBox19Items2_Content0.Foreground = new SolidColorBrush(Color.FromArgb(255, 0, 0, 0));
+                ComboBox19Items2_Content0.Foreground = new SolidColorBrush(Colors.Black);
                 ComboBox19Items2_Content.Children.Add(ComboBox19Items2_Content0);
                 ComboBox19Items2.Content = ComboBox19Items2_Content;
-                this.ComboBox19Items0Selector4.Add(ComboBox19Items2);
+                this.ComboBox19Items.Add(ComboBox19Items2);
             }
         }
     }

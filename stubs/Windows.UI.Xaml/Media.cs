@@ -20,6 +20,14 @@ namespace Windows.UI
             return $"#{this.A:X2}{this.R:X2}{this.G:X2}{this.B:X2}";
         }
     }
+
+    public static class Colors
+    {
+        public static Color Black
+        {
+            get { return Color.FromArgb(255, 0, 0, 0); }
+        }
+    }
 }
 
 namespace Windows.UI.Text
