@@ -6,13 +6,11 @@ namespace ShowCaseProject
 {
     public sealed partial class SideMenu : UserControl
     {
-        #region Internal
         public SideMenu()
         {
             //Initializes Side Menu component
             InitializeComponent();
         }
-        #endregion
 
         public event RoutedEventHandler Button10Click
         {
